@@ -442,7 +442,7 @@ namespace MEdiaSpaceHome
 
         private void txtHomeTimeoutImage_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            txtHomeTimeoutImage.Tag = new FileInfo(Application.StartupPath.TrimEnd('\\') + @"\Images\defaultawayphoto.wav");
+            txtHomeTimeoutImage.Tag = new FileInfo(Application.StartupPath.TrimEnd('\\') + @"\Images\defaultawayphoto.jpg");
             txtHomeTimeoutImage.Text = ((FileInfo)txtHomeTimeoutImage.Tag).Name;
         }
 
