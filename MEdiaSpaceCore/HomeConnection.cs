@@ -1,6 +1,11 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.IO;
+using System.Net.Sockets;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
 
 namespace MEdiaSpaceCore
 {
@@ -15,13 +20,20 @@ namespace MEdiaSpaceCore
     public delegate void ObjectReceivedHandler(object received);
 
     /// <summary>
-    /// The home node's connection to the office node: it holds the office node's settings and tells of the video
-    /// packets that the two nodes exchange.
+    /// The home node's connection to the office node. It holds the office node's settings and exchanges serialized
+    /// objects with the office node: a Hashtable of all its settings when the connection opens, a DictionaryEntry
+    /// (name, value) for each changed setting, and video packets both ways.
     /// </summary>
     public class HomeConnection
     {
+        /// <summary>
+        /// The port that the office node listens on unless it is told otherwise.
+        /// </summary>
+        public const int DefaultPort = 7125;
+
         #region Member Variables
         private Hashtable settings = new Hashtable();
+        private NetworkStream stream = null;
         #endregion
 
         public event ObjectSentHandler VideoPacketSent;
@@ -39,52 +51,111 @@ namespace MEdiaSpaceCore
             this.settings["OfficeFrameRateSlow"] = 0.333f;
         }
 
+        /// <summary>
+        /// Opens the connection to the office node and takes the settings that it sends on connecting.
+        /// </summary>
+        public void Connect(string host, int port)
+        {
+            NetworkStream stream = new TcpClient(host, port).GetStream();
+            this.settings = (Hashtable)new BinaryFormatter().Deserialize(stream);
+            this.stream = stream;
+        }
+
+        /// <summary>
+        /// Starts a background thread that raises VideoPacketReceived for each video packet from the office node.
+        /// </summary>
+        public void StartReceiving()
+        {
+            Thread thread = new Thread(new ThreadStart(this.Receive));
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        private void Receive()
+        {
+            try
+            {
+                while (true)
+                {
+                    object received = new BinaryFormatter().Deserialize(this.stream);
+                    if (received is VideoManager.VideoPacket && this.VideoPacketReceived != null)
+                        this.VideoPacketReceived(received);
+                }
+            }
+            catch (IOException) { }
+            catch (SerializationException) { }
+            // The office node has closed the link: from now on nothing is sent.
+            this.stream = null;
+        }
+
+        /// <summary>
+        /// Sends an object to the office node; a video packet raises VideoPacketSent. Unconnected, nothing is sent.
+        /// </summary>
+        public void Send(object sent)
+        {
+            NetworkStream stream = this.stream;
+            if (stream == null)
+                return;
+            new BinaryFormatter().Serialize(stream, sent);
+            if (sent is VideoManager.VideoPacket && this.VideoPacketSent != null)
+                this.VideoPacketSent(sent);
+        }
+
+        private void SetSetting(string name, object value)
+        {
+            if (!value.Equals(this.settings[name]))
+            {
+                this.settings[name] = value;
+                this.Send(new DictionaryEntry(name, value));
+            }
+        }
+
         public int OfficeMotionThreshold
         {
             get { return (int)this.settings["OfficeMotionThreshold"]; }
-            set { this.settings["OfficeMotionThreshold"] = value; }
+            set { this.SetSetting("OfficeMotionThreshold", value); }
         }
 
         public int OfficeMotionTriggerTimeout
         {
             get { return (int)this.settings["OfficeMotionTriggerTimeout"]; }
-            set { this.settings["OfficeMotionTriggerTimeout"] = value; }
+            set { this.SetSetting("OfficeMotionTriggerTimeout", value); }
         }
 
         public Size OfficeCaptureSize
         {
             get { return (Size)this.settings["OfficeCaptureSize"]; }
-            set { this.settings["OfficeCaptureSize"] = value; }
+            set { this.SetSetting("OfficeCaptureSize", value); }
         }
 
         public float OfficeCaptureRate
         {
             get { return (float)this.settings["OfficeCaptureRate"]; }
-            set { this.settings["OfficeCaptureRate"] = value; }
+            set { this.SetSetting("OfficeCaptureRate", value); }
         }
 
         public VideoManager.Protocol OfficeProtocol
         {
             get { return (VideoManager.Protocol)this.settings["OfficeProtocol"]; }
-            set { this.settings["OfficeProtocol"] = value; }
+            set { this.SetSetting("OfficeProtocol", value); }
         }
 
         public int OfficeCompression
         {
             get { return (int)this.settings["OfficeCompression"]; }
-            set { this.settings["OfficeCompression"] = value; }
+            set { this.SetSetting("OfficeCompression", value); }
         }
 
         public float OfficeFrameRateFast
         {
             get { return (float)this.settings["OfficeFrameRateFast"]; }
-            set { this.settings["OfficeFrameRateFast"] = value; }
+            set { this.SetSetting("OfficeFrameRateFast", value); }
         }
 
         public float OfficeFrameRateSlow
         {
             get { return (float)this.settings["OfficeFrameRateSlow"]; }
-            set { this.settings["OfficeFrameRateSlow"] = value; }
+            set { this.SetSetting("OfficeFrameRateSlow", value); }
         }
     }
 }

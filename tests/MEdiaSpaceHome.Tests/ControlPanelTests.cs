@@ -23,18 +23,18 @@ namespace MEdiaSpaceHome.Tests
             Settings.Default.Reset();
         }
 
-        private static object Field(ControlPanel panel, string name)
+        internal static object Field(ControlPanel panel, string name)
         {
             return typeof(ControlPanel).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
         }
 
-        private static object Get(ControlPanel panel, string control, string property)
+        internal static object Get(ControlPanel panel, string control, string property)
         {
             object c = Field(panel, control);
             return c.GetType().GetProperty(property).GetValue(c, null);
         }
 
-        private static void Set(ControlPanel panel, string control, string property, object value)
+        internal static void Set(ControlPanel panel, string control, string property, object value)
         {
             object c = Field(panel, control);
             c.GetType().GetProperty(property).SetValue(c, value, null);
@@ -45,12 +45,12 @@ namespace MEdiaSpaceHome.Tests
             type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
         }
 
-        private static void Click(ControlPanel panel, string button)
+        internal static void Click(ControlPanel panel, string button)
         {
             ((Button)Field(panel, button)).PerformClick();
         }
 
-        private static ControlPanel Shown(HomeConnection conn)
+        internal static ControlPanel Shown(HomeConnection conn)
         {
             ControlPanel panel = new ControlPanel(conn);
             panel.Show();
