@@ -532,6 +532,7 @@ namespace MEdiaSpaceHome {
             this.button1.TabIndex = 6;
             this.button1.Text = "...";
             this.button1.UseVisualStyleBackColor = true;
+            this.button1.Visible = false;
             this.button1.Click += new System.EventHandler(this.btnFileTransferBrowse_Click);
             // 
             // btnFileTransferBrowse
@@ -561,6 +562,7 @@ namespace MEdiaSpaceHome {
             this.textBox1.ReadOnly = true;
             this.textBox1.Size = new System.Drawing.Size(223, 20);
             this.textBox1.TabIndex = 5;
+            this.textBox1.Visible = false;
             // 
             // label11
             // 

@@ -32,7 +32,8 @@ namespace MEdiaSpaceHome
 
         private void acceptButton_Click(object sender, EventArgs e)
         {
-            ApplySettings();
+            if (!ApplySettings())
+                return;
 
             DialogResult = DialogResult.OK;
             Close();
@@ -192,10 +193,25 @@ namespace MEdiaSpaceHome
         }
 
         /// <summary>
-        /// Applies the desired values to the system.
+        /// Applies the desired values to the system. While the serial is not a whole number or a frame rate is not a
+        /// number above 0, it says so, shows that box, applies nothing and returns false.
         /// </summary>
-        private void ApplySettings()
+        private bool ApplySettings()
         {
+            int serial;
+            float rate;
+            foreach (TextBox box in new TextBox[] { txtInterfaceKitSerial, txtHomeCaptureRate, txtHomeFrameRateFast, txtHomeFrameRateSlow, txtOfficeCaptureRate, txtOfficeFrameRateFast, txtOfficeFrameRateSlow })
+            {
+                bool valid = (box == txtInterfaceKitSerial) ? int.TryParse(box.Text, out serial) : (float.TryParse(box.Text, out rate) && rate > 0);
+                if (!valid)
+                {
+                    tabControl1.SelectedTab = (TabPage)box.Parent.Parent;
+                    MessageBox.Show("The InterfaceKit serial number must be a whole number, and each frame rate a number above 0.", "MEdiaSpace Home");
+                    box.Focus();
+                    return false;
+                }
+            }
+
             // Common Settings
             Properties.Settings.Default.ConnectOnStart = cbHomeConnectOnStartup.Checked;
 
@@ -282,6 +298,7 @@ namespace MEdiaSpaceHome
 
             // Save the settings
             Properties.Settings.Default.Save();
+            return true;
         }
 
         private void slMotionThreshold_Scroll(object sender, EventArgs e)
@@ -322,7 +339,7 @@ namespace MEdiaSpaceHome
             dialog.Filter = "Sound Files (*.wav)|*.wav";
             if (txtMotionSensorSound.Text == string.Empty)
                 dialog.InitialDirectory = Application.StartupPath.TrimEnd('\\') + @"\Sounds";
-            else dialog.InitialDirectory = ((FileInfo)txtMotionSensorSound.Tag).FullName;
+            else dialog.InitialDirectory = ((FileInfo)txtMotionSensorSound.Tag).DirectoryName;
             if (DialogResult.OK == dialog.ShowDialog())
             {
                 FileInfo sounds = new FileInfo(dialog.FileName);
@@ -338,7 +355,7 @@ namespace MEdiaSpaceHome
             dialog.Filter = "Sound Files (*.wav)|*.wav";
             if (txtHomeDoorbellSound.Text == string.Empty)
                 dialog.InitialDirectory = Application.StartupPath.TrimEnd('\\') + @"\Sounds";
-            else dialog.InitialDirectory = ((FileInfo)txtHomeDoorbellSound.Tag).FullName;
+            else dialog.InitialDirectory = ((FileInfo)txtHomeDoorbellSound.Tag).DirectoryName;
             if (DialogResult.OK == dialog.ShowDialog())
             {
                 FileInfo sounds = new FileInfo(dialog.FileName);
@@ -389,7 +406,7 @@ namespace MEdiaSpaceHome
             dialog.Filter = "Sound Files (*.wav)|*.wav";
             if (txtCallSound.Text == string.Empty)
                 dialog.InitialDirectory = Application.StartupPath.TrimEnd('\\') + @"\Sounds";
-            else dialog.InitialDirectory = ((FileInfo)txtCallSound.Tag).FullName;
+            else dialog.InitialDirectory = ((FileInfo)txtCallSound.Tag).DirectoryName;
             if (DialogResult.OK == dialog.ShowDialog())
             {
                 FileInfo sounds = new FileInfo(dialog.FileName);
@@ -410,7 +427,7 @@ namespace MEdiaSpaceHome
             dialog.Filter = "Sound Files (*.wav)|*.wav";
             if (txtMessageSound.Text == string.Empty)
                 dialog.InitialDirectory = Application.StartupPath.TrimEnd('\\') + @"\Sounds";
-            else dialog.InitialDirectory = ((FileInfo)txtMessageSound.Tag).FullName;
+            else dialog.InitialDirectory = ((FileInfo)txtMessageSound.Tag).DirectoryName;
             if (DialogResult.OK == dialog.ShowDialog())
             {
                 FileInfo sounds = new FileInfo(dialog.FileName);
@@ -431,7 +448,7 @@ namespace MEdiaSpaceHome
             dialog.Filter = "JPG Files (*.jpg)|*.jpg|GIF Files|*.gif|PNG Files|*.png";
             if (txtHomeTimeoutImage.Text == string.Empty)
                 dialog.InitialDirectory = Application.StartupPath.TrimEnd('\\') + @"\Images";
-            else dialog.InitialDirectory = ((FileInfo)txtHomeTimeoutImage.Tag).FullName;
+            else dialog.InitialDirectory = ((FileInfo)txtHomeTimeoutImage.Tag).DirectoryName;
             if (DialogResult.OK == dialog.ShowDialog())
             {
                 FileInfo sounds = new FileInfo(dialog.FileName);

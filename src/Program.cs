@@ -40,7 +40,8 @@ namespace MEdiaSpaceHome
                     conn.Connect(host, port);
                     connected = true;
                 }
-                catch (SocketException e)
+                // Unreachable, or what came was not the office settings
+                catch (Exception e)
                 {
                     MessageBox.Show("The office node at " + host + ":" + port + " could not be reached: " + e.Message, "MEdiaSpace Home");
                 }

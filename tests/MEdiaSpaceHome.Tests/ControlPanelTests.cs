@@ -206,6 +206,48 @@ namespace MEdiaSpaceHome.Tests
         }
 
         [Fact]
+        public void ABoxWithoutAValidNumberStopsApplyAndOkWithAMessageOnItsTab()
+        {
+            HomeConnection conn = new HomeConnection();
+            ControlPanel panel = Shown(conn);
+            Set(panel, "cbMessageFocus", "Checked", false);
+            Set(panel, "slOfficeCompression", "Value", 70);
+            string[][] invalid = { new string[] { "txtInterfaceKitSerial", "", "homePrefs" },
+                new string[] { "txtHomeFrameRateSlow", "0", "homeVideo" }, new string[] { "txtOfficeCaptureRate", "fast", "officeVideo" } };
+            int messages = 0;
+            Timer closer = new Timer();
+            closer.Interval = 100;
+            closer.Tick += delegate
+            {
+                foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+                    if (form != panel && form.Text == "MEdiaSpace Home")
+                    {
+                        messages++;
+                        form.Close();
+                    }
+            };
+            closer.Start();
+
+            foreach (string[] box in invalid)
+            {
+                string valid = (string)Get(panel, box[0], "Text");
+                Set(panel, box[0], "Text", box[1]);
+                Click(panel, "btnApply");
+                Click(panel, "btnOk");
+                Assert.Equal(box[2], ((TabControl)Field(panel, "tabControl1")).SelectedTab.Name);
+                Set(panel, box[0], "Text", valid);
+            }
+            closer.Stop();
+
+            Assert.Equal(6, messages);
+            Assert.True(panel.Visible);
+            Assert.Equal(50, conn.OfficeCompression);
+            Settings.Default.Reload();
+            Assert.True(Settings.Default.MessageFocus);
+            panel.Dispose();
+        }
+
+        [Fact]
         public void DoubleClicksSetDefaultFilesAndEmptyFileSettingsSaveEmpty()
         {
             ControlPanel panel = new ControlPanel(new HomeConnection());
