@@ -34,6 +34,7 @@ namespace MEdiaSpaceCore
         #region Member Variables
         private Hashtable settings = new Hashtable();
         private NetworkStream stream = null;
+        private BinaryFormatter reader = new BinaryFormatter();
         #endregion
 
         public event ObjectSentHandler VideoPacketSent;
@@ -49,6 +50,7 @@ namespace MEdiaSpaceCore
             this.settings["OfficeCompression"] = 50;
             this.settings["OfficeFrameRateFast"] = 15f;
             this.settings["OfficeFrameRateSlow"] = 0.333f;
+            this.reader.Binder = new ExchangedTypesBinder();
         }
 
         /// <summary>
@@ -57,7 +59,16 @@ namespace MEdiaSpaceCore
         public void Connect(string host, int port)
         {
             NetworkStream stream = new TcpClient(host, port).GetStream();
-            this.settings = (Hashtable)new BinaryFormatter().Deserialize(stream);
+            try
+            {
+                this.settings = (Hashtable)this.reader.Deserialize(stream);
+            }
+            catch
+            {
+                // No settings came: close the connection (the stream owns its socket).
+                stream.Close();
+                throw;
+            }
             this.stream = stream;
         }
 
@@ -73,19 +84,21 @@ namespace MEdiaSpaceCore
 
         private void Receive()
         {
+            NetworkStream stream = this.stream;
             try
             {
                 while (true)
                 {
-                    object received = new BinaryFormatter().Deserialize(this.stream);
+                    object received = this.reader.Deserialize(stream);
                     if (received is VideoManager.VideoPacket && this.VideoPacketReceived != null)
                         this.VideoPacketReceived(received);
                 }
             }
             catch (IOException) { }
             catch (SerializationException) { }
-            // The office node has closed the link: from now on nothing is sent.
+            // The office node has closed the link, or sent a type that it never sends: from now on nothing is sent.
             this.stream = null;
+            stream.Close();
         }
 
         /// <summary>
@@ -96,7 +109,21 @@ namespace MEdiaSpaceCore
             NetworkStream stream = this.stream;
             if (stream == null)
                 return;
-            new BinaryFormatter().Serialize(stream, sent);
+            try
+            {
+                new BinaryFormatter().Serialize(stream, sent);
+            }
+            catch (IOException)
+            {
+                // The office node has closed the link (Receive closes the stream): from now on nothing is sent.
+                this.stream = null;
+                return;
+            }
+            catch (ObjectDisposedException)
+            {
+                // Receive has closed the stream meanwhile.
+                return;
+            }
             if (sent is VideoManager.VideoPacket && this.VideoPacketSent != null)
                 this.VideoPacketSent(sent);
         }
@@ -156,6 +183,23 @@ namespace MEdiaSpaceCore
         {
             get { return (float)this.settings["OfficeFrameRateSlow"]; }
             set { this.SetSetting("OfficeFrameRateSlow", value); }
+        }
+    }
+
+    /// <summary>
+    /// Lets a formatter create only the types that the nodes exchange (the settings, their values and video packets):
+    /// any other type in a stream from the network ends the reading with a SerializationException.
+    /// </summary>
+    public class ExchangedTypesBinder : SerializationBinder
+    {
+        private static Type[] exchanged = { typeof(Hashtable), typeof(DictionaryEntry), typeof(Size), typeof(VideoManager.Protocol), typeof(VideoManager.VideoPacket) };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            foreach (Type type in exchanged)
+                if (type.FullName == typeName)
+                    return type;
+            throw new SerializationException("A type that the nodes do not exchange came: " + typeName);
         }
     }
 }

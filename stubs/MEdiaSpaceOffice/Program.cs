@@ -43,6 +43,8 @@ namespace MEdiaSpaceOffice
                 TcpClient home = listener.AcceptTcpClient();
                 Console.WriteLine("Home node connected");
                 NetworkStream stream = home.GetStream();
+                BinaryFormatter reader = new BinaryFormatter();
+                reader.Binder = new ExchangedTypesBinder();
                 new BinaryFormatter().Serialize(stream, settings);
                 Thread frames = new Thread(new ParameterizedThreadStart(SendFrames));
                 frames.IsBackground = true;
@@ -51,7 +53,7 @@ namespace MEdiaSpaceOffice
                 {
                     while (true)
                     {
-                        object received = new BinaryFormatter().Deserialize(stream);
+                        object received = reader.Deserialize(stream);
                         if (received is DictionaryEntry)
                         {
                             DictionaryEntry setting = (DictionaryEntry)received;

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Drawing;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Threading.Tasks;
@@ -44,13 +45,30 @@ namespace MEdiaSpaceHome.Tests
             return settings;
         }
 
+        // A serializable type that the office node never sends: it notes when a formatter creates one.
+        [Serializable]
+        public class Unexpected
+        {
+            public static bool Created;
+
+            [OnDeserialized]
+            private void Deserialized(StreamingContext context)
+            {
+                Created = true;
+            }
+        }
+
         private HomeConnection Connected()
+        {
+            return Connected(new HomeConnection(), OfficeSettings());
+        }
+
+        private HomeConnection Connected(HomeConnection conn, Hashtable settings)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             Task<TcpClient> accepted = listener.AcceptTcpClientAsync();
-            Task.Run(() => new BinaryFormatter().Serialize(accepted.Result.GetStream(), OfficeSettings()));
-            HomeConnection conn = new HomeConnection();
+            Task.Run(() => new BinaryFormatter().Serialize(accepted.Result.GetStream(), settings));
             conn.Connect("localhost", ((IPEndPoint)listener.LocalEndpoint).Port);
             this.office = accepted.Result.GetStream();
             this.office.ReadTimeout = 5000;
@@ -131,6 +149,24 @@ namespace MEdiaSpaceHome.Tests
             conn.Send(new VideoManager.VideoPacket(new byte[10]));
 
             Assert.False(sent);
+        }
+
+        [Fact]
+        public void AnotherTypeFromTheOfficeIsNeverCreatedAndEndsTheLink()
+        {
+            Unexpected.Created = false;
+            Hashtable settings = OfficeSettings();
+            settings["OfficeCompression"] = new Unexpected();
+            HomeConnection local = new HomeConnection();
+
+            Assert.Throws<SerializationException>(() => Connected(local, settings));
+            Assert.Equal(50, local.OfficeCompression);
+
+            Connected().StartReceiving();
+            new BinaryFormatter().Serialize(this.office, new Unexpected());
+
+            Assert.Equal(-1, this.office.ReadByte());
+            Assert.False(Unexpected.Created);
         }
 
         [Fact]
