@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 using MEdiaSpaceCore;
