@@ -908,7 +908,7 @@ namespace MEdiaSpaceHome {
             this.tbMotionThreshold.TickFrequency = 25;
             this.toolTip1.SetToolTip(this.tbMotionThreshold, "This slider specifies the threshold value for the OFFICE motion sensor.");
             this.tbMotionThreshold.Value = 500;
-            this.tbMotionThreshold.Scroll += new System.EventHandler(this.slMotionThreshold_Scroll);
+            this.tbMotionThreshold.Scroll += new System.EventHandler(this.tbMotionThreshold_Scroll);
             // 
             // nudMotionSensorFlashCount
             // 

@@ -189,7 +189,7 @@ namespace MEdiaSpaceHome
             // Refresh these values
             slHomeCompression_Scroll(slHomeCompression, new EventArgs());
             slOfficeCompression_Scroll(slOfficeCompression, new EventArgs());
-            slMotionThreshold_Scroll(tbMotionThreshold, new EventArgs());
+            tbMotionThreshold_Scroll(tbMotionThreshold, new EventArgs());
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace MEdiaSpaceHome
             return true;
         }
 
-        private void slMotionThreshold_Scroll(object sender, EventArgs e)
+        private void tbMotionThreshold_Scroll(object sender, EventArgs e)
         {
             lblMotionThresholdPercent.Text = (((tbMotionThreshold.Value * 100) / tbMotionThreshold.Maximum)) + "%";
         }
