@@ -451,9 +451,9 @@ namespace MEdiaSpaceHome
             else dialog.InitialDirectory = ((FileInfo)txtHomeTimeoutImage.Tag).DirectoryName;
             if (DialogResult.OK == dialog.ShowDialog())
             {
-                FileInfo sounds = new FileInfo(dialog.FileName);
-                txtHomeTimeoutImage.Text = sounds.Name;
-                txtHomeTimeoutImage.Tag = sounds;
+                FileInfo photo = new FileInfo(dialog.FileName);
+                txtHomeTimeoutImage.Text = photo.Name;
+                txtHomeTimeoutImage.Tag = photo;
             }
         }
 
